@@ -79,7 +79,7 @@ namespace RegCleaner.Properties
 
 		[UserScopedSetting]
 		[DebuggerNonUserCode]
-		[DefaultSettingValue("True")]
+		[DefaultSettingValue("False")]
 		public bool Regged
 		{
 			get
@@ -495,5 +495,20 @@ namespace RegCleaner.Properties
 				this["HundredFixed"] = value;
 			}
 		}
+
+		[ApplicationScopedSetting]
+		[DebuggerNonUserCode]
+		[DefaultSettingValue("http://127.0.0.1:8765/")]
+		public string BackofficeLink => (string)this["BackofficeLink"];
+
+		[ApplicationScopedSetting]
+		[DebuggerNonUserCode]
+		[DefaultSettingValue("http://127.0.0.1:8765/buy")]
+		public string Buylink => (string)this["Buylink"];
+
+		[ApplicationScopedSetting]
+		[DebuggerNonUserCode]
+		[DefaultSettingValue("http://127.0.0.1:8765/")]
+		public string Homelink => (string)this["Homelink"];
 	}
 }

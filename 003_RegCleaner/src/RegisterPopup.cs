@@ -1,0 +1,7 @@
+using System.Collections.Generic;
+using System.Windows.Forms;
+namespace RegCleaner
+{
+    // SKELETON: its issue fills this in.
+    public class RegisterPopup : Form { public BaseForm BaseFrm { private get; set; } }
+}
