@@ -1,6 +1,6 @@
+using System.Drawing;
 using System.Windows.Forms;
-using RegCleaner;
-using RegCleaner.Translation;
+using Setup;
 using Xunit;
 
 namespace RegCleaner.Tests
@@ -14,7 +14,49 @@ namespace RegCleaner.Tests
             using (var form = new BaseForm())
             {
                 Assert.Same(form.home, form.Current);
-                Assert.Equal(Strings.Home_ErrorsFound_Unknown, form.home.Controls.Find("txHomeErrorsFound", true)[0].Text);
+                Assert.Equal(Translation.Strings.Home_ErrorsFound_Unknown, form.home.Controls.Find("txHomeErrorsFound", true)[0].Text);
+            }
+        }
+
+        private static MouseEventArgs At(Point p)
+        {
+            return new MouseEventArgs(MouseButtons.Left, 1, p.X, p.Y, 0);
+        }
+
+        [Fact]
+        public void MainTabsShowTheirPages()
+        {
+            using (var form = new BaseForm())
+            {
+                form.ClickTab(At(LabelSetup.MainTabScanTl));
+                Assert.Same(form.scan, form.Current);
+                form.ClickTab(At(LabelSetup.MainTabDefragBr));
+                Assert.Same(form.defrag, form.Current);
+                form.ClickTab(At(LabelSetup.MainTabBackupTl));
+                Assert.Same(form.backup, form.Current);
+                form.ClickTab(At(LabelSetup.MainTabSettingsTl));
+                Assert.Same(form.areas, form.Current);
+                form.ClickTab(At(new Point(LabelSetup.MainTabHomeBr.X + 3, 100)));
+                Assert.Same(form.areas, form.Current);
+                form.ClickTab(At(LabelSetup.MainTabHomeTl));
+                Assert.Same(form.home, form.Current);
+            }
+        }
+
+        [Fact]
+        public void ClosingWhenNotRegisteredAsksTheClosingOffer()
+        {
+            Local.Regged = false;
+            using (var form = new BaseForm())
+            {
+                form.Show();
+                Dialogs.Answer<ClosingSplash>(splash => splash.Close());
+                form.Close();
+                Assert.True(form.Visible);
+
+                Dialogs.Answer<ClosingSplash>(splash => Dialogs.Click(splash, "bnQuit"));
+                form.Close();
+                Assert.False(form.Visible);
             }
         }
     }
