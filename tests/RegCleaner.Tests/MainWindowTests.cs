@@ -1,4 +1,5 @@
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using Setup;
 using Xunit;
@@ -40,6 +41,34 @@ namespace RegCleaner.Tests
                 Assert.Same(form.areas, form.Current);
                 form.ClickTab(At(LabelSetup.MainTabHomeTl));
                 Assert.Same(form.home, form.Current);
+            }
+        }
+
+        [Fact]
+        public void ShowPageShowsThatPageAloneWithItsBackgroundAndVersion()
+        {
+            var pages = new[] { Page.Scan, Page.Home, Page.Defrag, Page.Backup, Page.Settings };
+            using (var form = new BaseForm())
+            {
+                form.Show();
+                var shown = new System.Collections.Generic.List<UserControl>();
+                foreach (var page in pages)
+                {
+                    var background = form.BackgroundImage;
+                    form.ShowPage(page);
+                    Assert.True(form.Current.Visible);
+                    Assert.NotSame(background, form.BackgroundImage);
+                    Assert.Equal(Helper.Common.Version, form.Current.Controls["lbVer"].Text);
+                    shown.Add(form.Current);
+                }
+                Assert.Equal(pages.Length, shown.Distinct().Count());
+                Assert.Same(form.areas, shown.Last());
+                Assert.Single(form.Controls.OfType<UserControl>(), c => c.Visible);
+
+                form.ClickSubtab(Subpage.Schedule);
+                Assert.Same(form.schedule, form.Current);
+                form.ClickSubtab(Subpage.General);
+                Assert.Same(form.general, form.Current);
             }
         }
 
