@@ -54,7 +54,7 @@ namespace RegCleaner
                 Helper.Common.AddFix50();
                 if (fixError > 50)
                 {
-                    banner = "10";
+                    banner = "50";
                 }   
             }
 
