@@ -51,25 +51,17 @@ namespace RegCleaner
             int count = 0;
             foreach (BadRegistryKey badKey in taken)
             {
-                // A key that cannot be deleted is logged and the others still go.
-                try
+                RegistryKey hive = Hive(badKey.BaseKey);
+                if (string.IsNullOrEmpty(badKey.Value))
                 {
-                    RegistryKey hive = Hive(badKey.BaseKey);
-                    if (string.IsNullOrEmpty(badKey.Value))
-                    {
-                        hive.DeleteSubKeyTree(badKey.SubKey, false);
-                    }
-                    else
-                    {
-                        using (var key = hive.OpenSubKey(badKey.SubKey, true))
-                        {
-                            key?.DeleteValue(badKey.Value, false);
-                        }
-                    }
+                    hive.DeleteSubKeyTree(badKey.SubKey, false);
                 }
-                catch (Exception e)
+                else
                 {
-                    Helper.Common.WriteLog("xmlRegistry", e.Message);
+                    using (var key = hive.OpenSubKey(badKey.SubKey, true))
+                    {
+                        key?.DeleteValue(badKey.Value, false);
+                    }
                 }
 
                 count++;

@@ -47,7 +47,7 @@ namespace RegCleaner.Tests
         [Fact]
         public void ShowPageShowsThatPageAloneWithItsBackgroundAndVersion()
         {
-            var pages = new[] { Page.Scan, Page.Home, Page.Defrag, Page.Backup, Page.Settings };
+            var pages = new[] { Page.Scan, Page.Home, Page.AfterFixErrors, Page.Defrag, Page.Backup, Page.Settings };
             using (var form = new BaseForm())
             {
                 form.Show();
