@@ -81,6 +81,9 @@ namespace RegCleaner
             _pages[Subpage.General] = general;
             foreach (var page in _pages.Values)
             {
+                // The window keeps its designed size, so a page that scaled itself from the
+                // designed 6x13 font to another (Mono's default font is larger) is scaled back.
+                page.Scale(new SizeF(6F / page.CurrentAutoScaleDimensions.Width, 13F / page.CurrentAutoScaleDimensions.Height));
                 page.Visible = false;
                 page.Dock = DockStyle.Fill;
                 var version = page.Controls["lbVer"];

@@ -154,7 +154,7 @@ namespace RegCleaner
             this.l6.StateCommon.ShortText.Color1 = System.Drawing.Color.Yellow;
             this.l6.StateCommon.ShortText.Font = new System.Drawing.Font("Verdana", 7.5F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
             this.l6.TabIndex = 76;
-            this.l6.Values.Text = "REGISTREER NU";
+            this.l6.Values.Text = RegCleaner.Translation.Strings.REGISTERNOW;
             // 
             // l5
             // 
@@ -164,7 +164,7 @@ namespace RegCleaner
             this.l5.StateCommon.ShortText.Color1 = System.Drawing.Color.WhiteSmoke;
             this.l5.StateCommon.ShortText.Font = new System.Drawing.Font("Verdana", 7.5F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
             this.l5.TabIndex = 75;
-            this.l5.Values.Text = "INSTELLINGEN";
+            this.l5.Values.Text = RegCleaner.Translation.Strings.SETTINGS;
             // 
             // l4
             // 
@@ -174,7 +174,7 @@ namespace RegCleaner
             this.l4.StateCommon.ShortText.Color1 = System.Drawing.Color.WhiteSmoke;
             this.l4.StateCommon.ShortText.Font = new System.Drawing.Font("Verdana", 7.5F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
             this.l4.TabIndex = 74;
-            this.l4.Values.Text = "BACK-UP";
+            this.l4.Values.Text = RegCleaner.Translation.Strings.BACKUP;
             // 
             // l3
             // 
@@ -184,7 +184,7 @@ namespace RegCleaner
             this.l3.StateCommon.ShortText.Color1 = System.Drawing.Color.WhiteSmoke;
             this.l3.StateCommon.ShortText.Font = new System.Drawing.Font("Verdana", 7.5F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
             this.l3.TabIndex = 73;
-            this.l3.Values.Text = "DEFRAGREGISTER";
+            this.l3.Values.Text = RegCleaner.Translation.Strings.DEFRAGREGISTRY;
             // 
             // l2
             // 
@@ -194,7 +194,7 @@ namespace RegCleaner
             this.l2.StateCommon.ShortText.Color1 = System.Drawing.Color.WhiteSmoke;
             this.l2.StateCommon.ShortText.Font = new System.Drawing.Font("Verdana", 7.5F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
             this.l2.TabIndex = 72;
-            this.l2.Values.Text = "REGISTER SCANNEN";
+            this.l2.Values.Text = RegCleaner.Translation.Strings.SCANREGISTRY;
             // 
             // l1
             // 

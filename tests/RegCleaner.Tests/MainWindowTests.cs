@@ -59,6 +59,7 @@ namespace RegCleaner.Tests
                     Assert.True(form.Current.Visible);
                     Assert.NotSame(background, form.BackgroundImage);
                     Assert.Equal(Helper.Common.Version, form.Current.Controls["lbVer"].Text);
+                    Assert.InRange(form.Current.Controls["lnHelp"].Right, 0, form.ClientSize.Width);
                     shown.Add(form.Current);
                 }
                 Assert.Equal(pages.Length, shown.Distinct().Count());
