@@ -78,6 +78,7 @@ namespace ComponentFactory.Krypton.Toolkit
         public KryptonCheckBox()
         {
             AutoSize = true;
+            BackColor = Color.Transparent;
             Images = new CheckBoxImages();
             Values = new LabelValues(this);
         }
@@ -92,6 +93,7 @@ namespace ComponentFactory.Krypton.Toolkit
         public KryptonRadioButton()
         {
             AutoSize = true;
+            BackColor = Color.Transparent;
             Values = new LabelValues(this);
         }
 

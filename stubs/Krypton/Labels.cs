@@ -11,6 +11,7 @@ namespace ComponentFactory.Krypton.Toolkit
         public KryptonLabel()
         {
             AutoSize = true;
+            BackColor = Color.Transparent;
             StateCommon = new PaletteContent(() => Palette.Apply(this, StateCommon.ShortText));
             Values = new LabelValues(this);
         }
@@ -27,6 +28,7 @@ namespace ComponentFactory.Krypton.Toolkit
         public KryptonLinkLabel()
         {
             AutoSize = true;
+            BackColor = Color.Transparent;
             Cursor = Cursors.Hand;
             ForeColor = Color.Blue;
             Action restyle = Restyle;
@@ -83,6 +85,7 @@ namespace ComponentFactory.Krypton.Toolkit
     {
         public KryptonWrapLabel()
         {
+            BackColor = Color.Transparent;
             StateCommon = new PaletteWrapLabel(this);
         }
 
