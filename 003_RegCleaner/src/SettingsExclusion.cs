@@ -50,7 +50,6 @@ namespace RegCleaner
             // Setting Checked below raises CheckedChanged, which writes the same value back to
             // Local.
             ListExclusions();
-            bnDelete.Enabled = (excList.Items.Count != 0);
             cSkipEmpty.Checked = Local.SkipEmpty;
             cSkipRemovable.Checked = Local.ScanRemovable;
         }
@@ -59,12 +58,13 @@ namespace RegCleaner
         {
             excList.Items.Clear();
             string exclusions = Local.Exclusions; 
-            string[] excl = exclusions.Split(new[] { Local.ExclusionSeparator }, StringSplitOptions.None);
+            string[] excl = exclusions.Split(new[] { Local.ExclusionSeparator }, StringSplitOptions.RemoveEmptyEntries);
             foreach (string s in excl)
             {
                 var list = new ComponentFactory.Krypton.Toolkit.KryptonListItem(s);
                 excList.Items.Add(list);
             }
+            bnDelete.Enabled = (excList.Items.Count != 0);
         }
         private void bnAdd_Click(object sender, EventArgs e)
         {
