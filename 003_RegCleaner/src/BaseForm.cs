@@ -86,6 +86,7 @@ namespace RegCleaner
                 page.Scale(new SizeF(6F / page.CurrentAutoScaleDimensions.Width, 13F / page.CurrentAutoScaleDimensions.Height));
                 page.Visible = false;
                 page.Dock = DockStyle.Fill;
+                page.BackColor = Color.Transparent;
                 var version = page.Controls["lbVer"];
                 if (version != null)
                 {

@@ -485,7 +485,7 @@ namespace RegCleaner {
             this.lbArAr.StateCommon.ShortText.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
             this.lbArAr.StateCommon.ShortText.TextH = ComponentFactory.Krypton.Toolkit.PaletteRelativeAlign.Center;
             this.lbArAr.TabIndex = 65;
-            this.lbArAr.Values.Text = "Scangebieden";
+            this.lbArAr.Values.Text = RegCleaner.Translation.Strings.SettingsExclusion_InitializeComponent_Scan_Areas;
             // 
             // lbArEx
             // 
@@ -497,7 +497,7 @@ namespace RegCleaner {
             this.lbArEx.StateCommon.ShortText.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
             this.lbArEx.StateCommon.ShortText.TextH = ComponentFactory.Krypton.Toolkit.PaletteRelativeAlign.Center;
             this.lbArEx.TabIndex = 66;
-            this.lbArEx.Values.Text = "Lijst met uitzonderingen";
+            this.lbArEx.Values.Text = RegCleaner.Translation.Strings.SettingsAreas_InitializeComponent_Exclusion_List;
             this.lbArEx.MouseClick += new System.Windows.Forms.MouseEventHandler(this.lbArEx_MouseClick);
             // 
             // lbArSc
@@ -510,7 +510,7 @@ namespace RegCleaner {
             this.lbArSc.StateCommon.ShortText.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
             this.lbArSc.StateCommon.ShortText.TextH = ComponentFactory.Krypton.Toolkit.PaletteRelativeAlign.Center;
             this.lbArSc.TabIndex = 67;
-            this.lbArSc.Values.Text = "Schema";
+            this.lbArSc.Values.Text = RegCleaner.Translation.Strings.SettingsExclusion_InitializeComponent_Schedule;
             this.lbArSc.MouseClick += new System.Windows.Forms.MouseEventHandler(this.lbArSc_MouseClick);
             // 
             // lbArGe
@@ -523,7 +523,7 @@ namespace RegCleaner {
             this.lbArGe.StateCommon.ShortText.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
             this.lbArGe.StateCommon.ShortText.TextH = ComponentFactory.Krypton.Toolkit.PaletteRelativeAlign.Center;
             this.lbArGe.TabIndex = 68;
-            this.lbArGe.Values.Text = "Algemeen";
+            this.lbArGe.Values.Text = RegCleaner.Translation.Strings.SettingsExclusion_InitializeComponent_General;
             this.lbArGe.MouseClick += new System.Windows.Forms.MouseEventHandler(this.lbArGe_MouseClick);
             // 
             // l6

@@ -145,6 +145,8 @@ namespace RegCleaner
                 Tab(Strings.STATUS, 46, Color.WhiteSmoke), Tab(Strings.SCANREGISTRY, 151, Color.WhiteSmoke),
                 Tab(Strings.DEFRAGREGISTRY, 270, Color.WhiteSmoke), Tab(Strings.BACKUP, 426, Color.WhiteSmoke),
                 Tab(Strings.SETTINGS, 551, Color.MidnightBlue), Tab(Strings.REGISTERNOW, 658, Color.Yellow) });
+            AutoScaleDimensions = new SizeF(6F, 13F);
+            AutoScaleMode = AutoScaleMode.Font;
             BackColor = Color.Transparent;
             DoubleBuffered = true;
             Name = "SettingsGeneral";
