@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 namespace ComponentFactory.Krypton.Toolkit
 {
-    /// <summary>Items and SelectedItem are the WinForms ListBox's; items show their ShortText.</summary>
+    /// <summary>Items and SelectedItem are the WinForms ListBox's; items show their ShortText and LongText.</summary>
     public class KryptonListBox : ListBox
     {
     }
@@ -28,6 +28,6 @@ namespace ComponentFactory.Krypton.Toolkit
         public Image Image { get; set; }
         public object Tag { get; set; }
 
-        public override string ToString() { return ShortText; }
+        public override string ToString() { return (ShortText + " " + LongText).Trim(); }
     }
 }
