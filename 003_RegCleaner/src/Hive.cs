@@ -1,7 +1,63 @@
-using System.Collections.Generic;
-using System.Windows.Forms;
+using System.IO;
+using System.Text.RegularExpressions;
+
 namespace RegCleaner
 {
-    // SKELETON: its issue fills this in.
-    public class Hive { public Hive(string name, string path) { } public void Reset() { } public void AnalyzeHive() { } public string RegistryHivePath { get; } public long OldHiveSize { get; } public long NewHiveSize { get; } }
+    /// <summary>
+    /// One registry hive from the hive list: its file, and how big it would be written afresh.
+    /// </summary>
+    public class Hive
+    {
+        private readonly string _keyPath;
+
+        /// <param name="hiveKeyName">The hive list's name, such as \REGISTRY\MACHINE\SOFTWARE.</param>
+        /// <param name="filePath">The hive's file.</param>
+        public Hive(string hiveKeyName, string filePath)
+        {
+            // \REGISTRY\MACHINE\X is HKEY_LOCAL_MACHINE\X, \REGISTRY\USER\X is HKEY_USERS\X.
+            _keyPath = Regex.Replace(hiveKeyName, @"^\\REGISTRY\\MACHINE", "HKEY_LOCAL_MACHINE", RegexOptions.IgnoreCase);
+            _keyPath = Regex.Replace(_keyPath, @"^\\REGISTRY\\USER", "HKEY_USERS", RegexOptions.IgnoreCase);
+            RegistryHivePath = filePath;
+        }
+
+        public string RegistryHivePath { get; }
+
+        /// <summary>
+        /// Size of the hive's file in bytes; 0 when it does not exist.
+        /// </summary>
+        public long OldHiveSize { get; private set; }
+
+        /// <summary>
+        /// Size in bytes of a compact copy of the hive's keys.
+        /// </summary>
+        public long NewHiveSize { get; private set; }
+
+        /// <summary>
+        /// Measures the hive's file, then writes the hive's keys afresh to a temporary file with
+        /// the backup's writer, measures it and removes it.
+        /// </summary>
+        public void AnalyzeHive()
+        {
+            OldHiveSize = File.Exists(RegistryHivePath) ? new FileInfo(RegistryHivePath).Length : 0;
+            var copy = Path.GetTempFileName();
+            try
+            {
+                RegFile.Write(copy, _keyPath);
+                NewHiveSize = new FileInfo(copy).Length;
+            }
+            finally
+            {
+                File.Delete(copy);
+            }
+        }
+
+        /// <summary>
+        /// Forgets the figures of the last analysis.
+        /// </summary>
+        public void Reset()
+        {
+            OldHiveSize = 0;
+            NewHiveSize = 0;
+        }
+    }
 }

@@ -1,0 +1,104 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Microsoft.Win32;
+using Xunit;
+
+namespace RegCleaner.Tests
+{
+    public class DefragTests
+    {
+        private const string HiveList = @"SYSTEM\CurrentControlSet\Control\hivelist";
+        private const string HiveName = @"\REGISTRY\MACHINE\SOFTWARE";
+        private const string SoftwareKey = @"SOFTWARE\RegCleanerTests";
+
+        [Fact]
+        public void AnalysisListsTheHiveWithBothSizesAndTheSaving()
+        {
+            var createdList = FirstMissing(HiveList);
+            var lastScan = Local.LastDefragScan;
+            var file = Path.GetTempFileName();
+            try
+            {
+                File.WriteAllBytes(file, new byte[64 * 1024]);
+                using (var list = Registry.LocalMachine.CreateSubKey(HiveList)) list.SetValue(HiveName, file);
+                // 1000 bytes of binary data take over 6000 bytes in the compact copy.
+                using (var key = Registry.LocalMachine.CreateSubKey(SoftwareKey)) key.SetValue("Data", new byte[1000]);
+                Local.Regged = true;
+
+                string[] row = null;
+                string saved = null;
+                using (var form = new BaseForm())
+                {
+                    form.Show();
+                    form.ShowPage(Page.Defrag);
+                    Dialogs.Answer<Form>(f => f.DialogResult = DialogResult.Yes, f => f.GetType().Name == "MessageBoxForm");
+                    Dialogs.Answer<DefragFix>(fix =>
+                    {
+                        var item = ((ListView)fix.Controls.Find("lvHives", true)[0]).Items.Cast<ListViewItem>().Single(i => i.Text == file);
+                        row = item.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text).ToArray();
+                        saved = fix.Controls.Find("lbSaved", true)[0].Text;
+                        Dialogs.Click(fix, "bnOk");
+                    });
+                    Dialogs.Click(form.defrag, "bnHomeStartScan");
+
+                    var hive = Optimizer.RegistryHives.Single(h => h.RegistryHivePath == file);
+                    Assert.Equal(64 * 1024, hive.OldHiveSize);
+                    Assert.InRange(hive.NewHiveSize, 6000, 20000);
+                    Assert.Equal(new[] { file, DefragFix.Kb(hive.OldHiveSize), DefragFix.Kb(hive.NewHiveSize) }, row);
+                    Assert.EndsWith(DefragFix.Kb(hive.OldHiveSize - hive.NewHiveSize), saved);
+                    Assert.Equal(DateTime.Now.ToShortDateString(), form.defrag.Controls.Find("lbLastDefragScanDate", true)[0].Text);
+                }
+            }
+            finally
+            {
+                Local.Regged = false;
+                Local.LastDefragScan = lastScan;
+                File.Delete(file);
+                Registry.LocalMachine.DeleteSubKeyTree(SoftwareKey, false);
+                if (createdList != null)
+                    Registry.LocalMachine.DeleteSubKeyTree(createdList, false);
+                else
+                    using (var list = Registry.LocalMachine.OpenSubKey(HiveList, true)) list.DeleteValue(HiveName, false);
+            }
+        }
+
+        /// <summary>
+        /// The first key of the path under HKEY_LOCAL_MACHINE that does not exist yet (null if
+        /// all do), so that the test removes every key it makes for the hive list.
+        /// </summary>
+        private static string FirstMissing(string path)
+        {
+            var parts = path.Split('\\');
+            for (int n = 1; n <= parts.Length; n++)
+            {
+                var part = string.Join("\\", parts.Take(n));
+                using (var key = Registry.LocalMachine.OpenSubKey(part))
+                {
+                    if (key == null) return part;
+                }
+            }
+            return null;
+        }
+
+        [Fact]
+        public void NotRegisteredOffersThePurchaseInstead()
+        {
+            Local.Regged = false;
+            var offered = false;
+            using (var form = new BaseForm())
+            {
+                form.Show();
+                form.ShowPage(Page.Defrag);
+                Dialogs.Answer<TrialPopupDefragment>(popup =>
+                {
+                    offered = true;
+                    Dialogs.Click(popup, "bnClose");
+                });
+                Dialogs.Click(form.defrag, "bnHomeStartScan");
+            }
+            Assert.True(offered);
+        }
+    }
+}
