@@ -17,6 +17,7 @@ namespace RegCleaner.Tests
         public void AnalysisListsTheHiveWithBothSizesAndTheSaving()
         {
             var createdList = FirstMissing(HiveList);
+            var createdSoftware = FirstMissing(SoftwareKey);
             var lastScan = Local.LastDefragScan;
             var file = Path.GetTempFileName();
             try
@@ -56,7 +57,7 @@ namespace RegCleaner.Tests
                 Local.Regged = false;
                 Local.LastDefragScan = lastScan;
                 File.Delete(file);
-                Registry.LocalMachine.DeleteSubKeyTree(SoftwareKey, false);
+                Registry.LocalMachine.DeleteSubKeyTree(createdSoftware, false);
                 if (createdList != null)
                     Registry.LocalMachine.DeleteSubKeyTree(createdList, false);
                 else
