@@ -24,7 +24,7 @@ namespace RegCleaner
         private ProgressBar pbScan;
         private GreyButton bnCancel;
         public KryptonLabel lbVer;
-        private List<ScannerBase> _scanners = new List<ScannerBase>();
+        private List<ScannerBase> _scanners;
 
         public ErrorView()
         {
@@ -133,7 +133,9 @@ namespace RegCleaner
             table.WriteXml(Helper.Common.XmlErrorsDataPath, XmlWriteMode.WriteSchema);
             Local.LastScan = now;
 
-            if (Local.PlaySound)
+            // Mono's player keeps a thread spinning without end when there is no sound device,
+            // so the sound is played on .NET only.
+            if (Local.PlaySound && Type.GetType("Mono.Runtime") == null)
             {
                 SystemSounds.Asterisk.Play();
             }

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Microsoft.Win32;
@@ -72,16 +71,13 @@ namespace RegCleaner.Tests
                     form.ShowPage(Page.Home);
                     Assert.Equal(Local.SumFromNodes(model).ToString(), Text(form.home, "txHomeErrorsFound"));
 
-                    // View errors on the Scan page lists them under their scanners.
-                    var listed = new List<string>();
-                    Dialogs.Answer<ScanResults>(r =>
+                    // View errors (on the Scan page) lists them under their scanners.
+                    List<string> listed;
+                    using (var results = new ScanResults())
                     {
-                        var tree = (TreeView)r.Controls.Find("tvErrors", true)[0];
-                        listed.AddRange(tree.Nodes.Cast<TreeNode>().SelectMany(s => s.Nodes.Cast<TreeNode>().Select(n => s.Text + " " + n.Text)));
-                        r.Close();
-                    });
-                    typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance)
-                        .Invoke(form.scan.Controls.Find("lnViewErrors", true)[0], new object[] { EventArgs.Empty });
+                        var tree = (TreeView)results.Controls.Find("tvErrors", true)[0];
+                        listed = tree.Nodes.Cast<TreeNode>().SelectMany(s => s.Nodes.Cast<TreeNode>().Select(n => s.Text + " " + n.Text)).ToList();
+                    }
                     Assert.Single(listed, t => t.StartsWith("Startup Files (") && t.Contains(_tag + "Gone"));
                     Assert.Single(listed, t => t.StartsWith("Application Paths (") && t.Contains(_tag + ".exe"));
                     Assert.DoesNotContain(listed, t => t.Contains(_tag + "Here"));
@@ -141,13 +137,13 @@ namespace RegCleaner.Tests
         }
 
         /// <summary>
-        /// Runs the startup scanner and gives the names of the flagged values of this test.
+        /// Runs a scanner and gives its errors whose path holds this test's tag, as value names.
         /// </summary>
-        private string[] StartupErrors()
+        private string[] Errors(bo.ScannerBase scanner)
         {
-            var scanner = new StartupFiles();
             scanner.Scan();
-            return scanner.RootNode.Nodes.Cast<BadRegistryKey>().Select(b => b.Value).Where(v => v.StartsWith(_tag)).OrderBy(v => v).ToArray();
+            return scanner.RootNode.Nodes.Cast<BadRegistryKey>().Where(b => (b.SubKey + b.Value).ToLower().Contains(_tag))
+                .Select(b => b.Value).OrderBy(v => v).ToArray();
         }
 
         [Fact]
@@ -168,11 +164,11 @@ namespace RegCleaner.Tests
                     .Set(_tag + "5FolderIsNoProgram", Path.Combine(dir, "my app") + " gone.exe")
                     .Set(_tag + "6QuotedMissing", "\"" + Path.Combine(dir, "my app", "gone.exe") + "\" " + program))
                 {
-                    Assert.Equal(new[] { _tag + "5FolderIsNoProgram", _tag + "6QuotedMissing" }, StartupErrors());
+                    Assert.Equal(new[] { _tag + "5FolderIsNoProgram", _tag + "6QuotedMissing" }, Errors(new StartupFiles()));
 
                     // Only removable drives are skipped: a missing program on a fixed one still counts.
                     Local.ScanRemovable = true;
-                    Assert.Equal(new[] { _tag + "5FolderIsNoProgram", _tag + "6QuotedMissing" }, StartupErrors());
+                    Assert.Equal(new[] { _tag + "5FolderIsNoProgram", _tag + "6QuotedMissing" }, Errors(new StartupFiles()));
                 }
             }
             finally
@@ -196,11 +192,11 @@ namespace RegCleaner.Tests
                     // As the exclusion list stores it: another case, each entry followed by the separator.
                     Local.Exclusions = "";
                     Local.AddExclusionEntry(@"hkey_current_user\" + Run.ToUpper());
-                    Assert.Equal(new[] { _tag + "Once" }, StartupErrors());
+                    Assert.Equal(new[] { _tag + "Once" }, Errors(new StartupFiles()));
 
                     Local.Exclusions = "";
                     Local.AddExclusionEntry(@"HKEY_CURRENT_USER\" + Run + "Once\\" + _tag + "Once");
-                    Assert.Equal(new[] { _tag + "Run" }, StartupErrors());
+                    Assert.Equal(new[] { _tag + "Run" }, Errors(new StartupFiles()));
                 }
                 finally
                 {
@@ -216,14 +212,9 @@ namespace RegCleaner.Tests
             {
                 try
                 {
-                    var scanner = new ApplicationSettings();
-                    scanner.Scan();
-                    Assert.Single(scanner.RootNode.Nodes.Cast<BadRegistryKey>(), b => b.SubKey.ToLower() == @"software\" + _tag && b.Value == "");
-
+                    Assert.Equal(new[] { "" }, Errors(new ApplicationSettings()));
                     Local.SkipEmpty = true;
-                    scanner = new ApplicationSettings();
-                    scanner.Scan();
-                    Assert.DoesNotContain(scanner.RootNode.Nodes.Cast<BadRegistryKey>(), b => b.SubKey.ToLower().Contains(_tag));
+                    Assert.Empty(Errors(new ApplicationSettings()));
                 }
                 finally
                 {

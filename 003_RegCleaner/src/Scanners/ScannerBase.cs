@@ -54,7 +54,7 @@ namespace RegCleaner.bo
         protected void Add(string problem, RegistryKey key, string value)
         {
             int cut = key.Name.IndexOf('\\');
-            var bad = new BadRegistryKey(problem, cut < 0 ? key.Name : key.Name.Substring(0, cut), cut < 0 ? "" : key.Name.Substring(cut + 1), value ?? "");
+            var bad = new BadRegistryKey(problem, key.Name.Substring(0, cut), key.Name.Substring(cut + 1), value ?? "");
             string path = (string.IsNullOrEmpty(bad.Value) ? bad.RegKeyPath : bad.RegKeyPath + "\\" + bad.Value) + "\\";
             if (!_exclusions.Any(x => path.StartsWith(x.Trim().TrimEnd('\\') + "\\", StringComparison.OrdinalIgnoreCase)))
             {
