@@ -102,6 +102,30 @@ namespace RegCleaner.Tests
         }
 
         [Fact]
+        public void StartedWithTrueAsAScheduledTaskDoesScansOnceTheWindowShows()
+        {
+            using (var key = Registry.CurrentUser.CreateSubKey(Run)) key.SetValue(_tag, "/no/such/" + _tag);
+            try
+            {
+                using (var form = new BaseForm(true))
+                {
+                    form.Show();
+                    var until = DateTime.Now.AddSeconds(60);
+                    while (form.Current != form.scan && DateTime.Now < until)
+                    {
+                        Application.DoEvents();
+                        Thread.Sleep(10);
+                    }
+                    Assert.Single(Mine(Home.GetModelFromFile()));
+                }
+            }
+            finally
+            {
+                using (var key = Registry.CurrentUser.OpenSubKey(Run, true)) key.DeleteValue(_tag, false);
+            }
+        }
+
+        [Fact]
         public void NothingFoundShowsCongratsAndSavesZeroErrorsForHome()
         {
             using (var form = new BaseForm())
