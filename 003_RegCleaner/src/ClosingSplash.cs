@@ -45,6 +45,9 @@ namespace RegCleaner
 
             // Must run before any control is touched, because the labels are created here.
             InitializeComponent();
+            // Kept at the designed 6x13 font, as the pages are, so the layout matches the close
+            // corner's coordinates in ClosingSplash_MouseClick.
+            Scale(new SizeF(6F / CurrentAutoScaleDimensions.Width, 13F / CurrentAutoScaleDimensions.Height));
 
             lbTitle.Text = string.Format(Strings.ClosingSplash_InitializeComponent_Before_Closing_PC_Registry_Shield___, Setup.LabelSetup.LabelName);
             lbSubtitle.Text = string.Format(Strings.ClosingSplash_InitializeComponent_Leading_Winning, Setup.LabelSetup.LabelName);

@@ -80,9 +80,15 @@ namespace RegCleaner.Tests
             using (var form = new BaseForm())
             {
                 form.Show();
-                Dialogs.Answer<ClosingSplash>(splash => splash.Close());
+                Control atCorner = null;
+                Dialogs.Answer<ClosingSplash>(splash =>
+                {
+                    atCorner = splash.GetChildAtPoint(new Point(460, 18));
+                    splash.Close();
+                });
                 form.Close();
                 Assert.True(form.Visible);
+                Assert.Null(atCorner);
 
                 Dialogs.Answer<ClosingSplash>(splash => Dialogs.Click(splash, "bnQuit"));
                 form.Close();
