@@ -1,4 +1,5 @@
 using System.IO;
+using System.Linq;
 using System.Text.RegularExpressions;
 
 namespace RegCleaner
@@ -23,7 +24,9 @@ namespace RegCleaner
         public string RegistryHivePath { get; }
 
         /// <summary>
-        /// Size of the hive's file in bytes; 0 when it does not exist.
+        /// Size of the hive on disk in bytes: its file's length, or, where the registry keeps the
+        /// hive as a folder (Mono: a folder per key with its values file), the total of the files
+        /// under it; 0 when it is neither.
         /// </summary>
         public long OldHiveSize { get; private set; }
 
@@ -33,12 +36,14 @@ namespace RegCleaner
         public long NewHiveSize { get; private set; }
 
         /// <summary>
-        /// Measures the hive's file, then writes the hive's keys afresh to a temporary file with
+        /// Measures the hive on disk, then writes the hive's keys afresh to a temporary file with
         /// the backup's writer, measures it and removes it.
         /// </summary>
         public void AnalyzeHive()
         {
-            OldHiveSize = File.Exists(RegistryHivePath) ? new FileInfo(RegistryHivePath).Length : 0;
+            OldHiveSize = File.Exists(RegistryHivePath) ? new FileInfo(RegistryHivePath).Length
+                : Directory.Exists(RegistryHivePath) ? new DirectoryInfo(RegistryHivePath).GetFiles("*", SearchOption.AllDirectories).Sum(f => f.Length)
+                : 0;
             var copy = Path.GetTempFileName();
             try
             {

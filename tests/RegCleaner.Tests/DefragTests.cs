@@ -17,12 +17,18 @@ namespace RegCleaner.Tests
         public void AnalysisListsTheHiveWithBothSizesAndTheSaving()
         {
             var createdList = FirstMissing(HiveList);
+            // The hive-list stand-in's value, put back afterwards.
+            object listed;
+            using (var list = Registry.LocalMachine.OpenSubKey(HiveList)) listed = list?.GetValue(HiveName);
             var createdSoftware = FirstMissing(SoftwareKey);
             var lastScan = Local.LastDefragScan;
-            var file = Path.GetTempFileName();
+            // The hive is a folder, as Mono keeps it: its size is the total of the files under it.
+            var file = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
             try
             {
-                File.WriteAllBytes(file, new byte[64 * 1024]);
+                Directory.CreateDirectory(Path.Combine(file, "key"));
+                File.WriteAllBytes(Path.Combine(file, "values.xml"), new byte[60 * 1024]);
+                File.WriteAllBytes(Path.Combine(file, "key", "values.xml"), new byte[4 * 1024]);
                 using (var list = Registry.LocalMachine.CreateSubKey(HiveList)) list.SetValue(HiveName, file);
                 // 1000 bytes of binary data take over 6000 bytes in the compact copy.
                 using (var key = Registry.LocalMachine.CreateSubKey(SoftwareKey)) key.SetValue("Data", new byte[1000]);
@@ -56,12 +62,16 @@ namespace RegCleaner.Tests
             {
                 Local.Regged = false;
                 Local.LastDefragScan = lastScan;
-                File.Delete(file);
+                Directory.Delete(file, true);
                 Registry.LocalMachine.DeleteSubKeyTree(createdSoftware, false);
                 if (createdList != null)
                     Registry.LocalMachine.DeleteSubKeyTree(createdList, false);
                 else
-                    using (var list = Registry.LocalMachine.OpenSubKey(HiveList, true)) list.DeleteValue(HiveName, false);
+                    using (var list = Registry.LocalMachine.OpenSubKey(HiveList, true))
+                    {
+                        if (listed != null) list.SetValue(HiveName, listed);
+                        else list.DeleteValue(HiveName, false);
+                    }
             }
         }
 
