@@ -90,5 +90,17 @@ namespace ComponentFactory.Krypton.Toolkit
         }
 
         public PaletteWrapLabel StateCommon { get; private set; }
+
+        /// <summary>Draws its text word-wrapped and clipped at its edge, even a line taller than the label.</summary>
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            TextFormatFlags flags = TextFormatFlags.WordBreak;
+            string align = TextAlign.ToString();
+            if (align.StartsWith("Middle")) flags |= TextFormatFlags.VerticalCenter;
+            else if (align.StartsWith("Bottom")) flags |= TextFormatFlags.Bottom;
+            if (align.EndsWith("Center")) flags |= TextFormatFlags.HorizontalCenter;
+            else if (align.EndsWith("Right")) flags |= TextFormatFlags.Right;
+            TextRenderer.DrawText(e.Graphics, Text, Font, ClientRectangle, ForeColor, flags);
+        }
     }
 }
