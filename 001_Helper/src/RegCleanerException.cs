@@ -10,7 +10,7 @@ namespace Helper
 		/// application.
 		/// </summary>
 		public RegCleanerException(string msg, bool fatal)
-			: base()
+			: base(msg)
 		{
 			MessageBox.Show(msg, fatal ? "Fatal" : "Error", MessageBoxButtons.OK);
 

@@ -89,6 +89,7 @@ namespace RegCleaner
                 {
                     DefragScan dfgScan = new DefragScan();
                     dfgScan.ShowDialog();
+                    dfgScan.Dispose();
                     // ShowDialog blocks until the scan dialog closes, so this rereads the stored
                     // date after the run.
                     UpdateValues();

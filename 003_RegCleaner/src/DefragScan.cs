@@ -98,9 +98,10 @@ namespace RegCleaner
         #region bgAnalize_RunWorkerCompleted
         private void bgAnalize_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            // A stopped scan records no scan time and shows no results.
-            if (_stopAnalyze)
+            // A stopped or failed scan records no scan time and shows no results.
+            if (_stopAnalyze || e.Error != null)
             {
+                if (e.Error != null) ComponentFactory.Krypton.Toolkit.KryptonMessageBox.Show(e.Error.Message);
                 Close();
                 return;
             }
@@ -113,6 +114,7 @@ namespace RegCleaner
             d.TopMost = true;
             // The window is modal, so this form closes only after the results window is dismissed.
             d.ShowDialog(this);
+            d.Dispose();
             Close();
         }
         #endregion

@@ -9,7 +9,8 @@ namespace RegCleaner
     public class FastImage
     {
         /// <summary>
-        /// Returns a new bitmap the caller owns; the original is only read, not disposed.
+        /// Returns a new bitmap the caller owns; the original, a fresh copy from the resources, is
+        /// disposed once copied.
         /// </summary>
         private static Bitmap LoadImage(Image original)
         {
@@ -21,6 +22,7 @@ namespace RegCleaner
             nbit.SetResolution(original.HorizontalResolution,
                                                original.VerticalResolution);
 
+            using (original)
             using (Graphics g = Graphics.FromImage(nbit))
             {
                 // Source and destination rectangles are both in pixels, so the copy is 1:1

@@ -152,9 +152,14 @@ namespace RegCleaner
                             regInfoColl.Add(subNode);
                     }
                 }
-                regList.deleteAsXml(regInfoColl, path, _fix50, _fix100);
-
-                SysRestore.EndRestore(restoreId);
+                try
+                {
+                    regList.deleteAsXml(regInfoColl, path, _fix50, _fix100);
+                }
+                finally
+                {
+                    SysRestore.EndRestore(restoreId);
+                }
 
                 _treeModel.Nodes.Clear();
             }
@@ -196,6 +201,13 @@ namespace RegCleaner
 
         private void backgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            // A failed fix keeps the saved scan, so Fix can be tried again from Home.
+            if (e.Error != null)
+            {
+                ComponentFactory.Krypton.Toolkit.KryptonMessageBox.Show(e.Error.Message);
+                BaseFrm.ShowPage(Page.Home);
+                return;
+            }
             Local.LastScan = DateTime.Now;
             if ( ((_fix100 != null) && ((bool) _fix100) && (bool) _fix100) || 
                    ((_fix50 != null) && ((bool) _fix50) && (bool) _fix50))

@@ -82,7 +82,7 @@ namespace RegCleaner
                     txHomeErrorsFound.Text = Strings.Home_ErrorsFound_Unknown;
                 }
 
-                // Each band is 20 errors wide: 20 to 39 selects meter index 1, 40 to 59 index 2,
+                // 1 to 39 selects meter index 1, then each band is 20 errors wide: 40 to 59 index 2,
                 // and so on up to 100 and above for index 5. A count of 0 resets the meter to its
                 // first image.
                 if (totalErrors == 0)
@@ -90,7 +90,7 @@ namespace RegCleaner
                     SetImage(imgMeter, 0);
                     return;
                 }
-                else if (totalErrors >= 20 && totalErrors < 40)
+                else if (totalErrors > 0 && totalErrors < 40)
                 {
                     SetImage(imgMeter, 1);
                     return;
@@ -204,12 +204,14 @@ namespace RegCleaner
                     {
                         var thankyou = new ClosingSplash(errors, false, BaseFrm.LabelConfiguration.Buylink);
                         thankyou.ShowDialog();
+                        thankyou.Dispose();
                         BaseFrm.UnDimAll();
                     }
                     else
                     {
                         var fix50 = new Fix50screen(errors);
                         fix50.ShowDialog();
+                        fix50.Dispose();
                         // Register and EnterKey share one path, and both open the registration
                         // popup.
                         switch (fix50.Response)
@@ -218,6 +220,7 @@ namespace RegCleaner
                             case Fix50screen.Fix50Response.EnterKey:
                                 var register = new RegisterPopup { BaseFrm = BaseFrm };
                                 register.ShowDialog();
+                                register.Dispose();
                                 BaseFrm.UnDimAll();
                                 break;
                             case Fix50screen.Fix50Response.Purchase:

@@ -490,9 +490,9 @@ namespace RegCleaner
         /// <param name="key">Key to remove.</param>
         internal static void RemoveExclusionEntry(string key)
         {
-            // String.Replace removes every copy of key plus separator, so a key that was added
-            // twice is removed in one call.
-            RegCleaner.Properties.Settings.Default.ExclusionList = RegCleaner.Properties.Settings.Default.ExclusionList.Replace(key + ExclusionSeparator, string.Empty);
+            // Every entry equal to key is removed, so a key that was added twice is removed in one
+            // call, and an entry that only ends with key stays whole.
+            RegCleaner.Properties.Settings.Default.ExclusionList = string.Concat(RegCleaner.Properties.Settings.Default.ExclusionList.Split(new[] { ExclusionSeparator }, StringSplitOptions.RemoveEmptyEntries).Where(e => e != key).Select(e => e + ExclusionSeparator));
             RegCleaner.Properties.Settings.Default.Save();
         }
 

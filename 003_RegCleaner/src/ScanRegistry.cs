@@ -60,13 +60,12 @@ namespace RegCleaner
 				txErrorsFound.Text = err.ToString();
 				lbLastScanDate.Text = string.Format(Convert.ToDateTime(dt.Rows[0]["_date"]).ToLongDateString());
 				lbLastScanDate.Visible = true;
-				// Bands are 0, 20–39, 40–59, 60–79, 80–99 and 100+; a count of 1–19 matches no
-				// branch, so the meter keeps whatever image it already shows.
+				// Bands are 0, 1–39, 40–59, 60–79, 80–99 and 100+.
 				if (0 == err)
 				{
 					SetImage(pbDamageLevel, 0);
 				}
-				else if (err >= 20 && err < 40)
+				else if (err > 0 && err < 40)
 				{
 					SetImage(pbDamageLevel, 1);
 				}
@@ -184,9 +183,11 @@ namespace RegCleaner
 
 		private void lnViewErrors_LinkClicked(object sender, EventArgs e)
 		{
-			ScanResults sr = new ScanResults();
 			// Modal; this call returns only when the results dialog closes.
-			sr.ShowDialog();
+			using (ScanResults sr = new ScanResults())
+			{
+				sr.ShowDialog();
+			}
 		}
 
 		private void lnHelp_LinkClicked(object sender, EventArgs e)

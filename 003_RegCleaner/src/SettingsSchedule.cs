@@ -299,8 +299,8 @@ namespace RegCleaner
                             const int typeSaturday = (int)DaysOfTheWeek.Saturday;
 
                             // The day flags are ORed and cast through short before becoming
-                            // DaysOfTheWeek. If no day is checked the result is 0, and that is
-                            // passed on as is.
+                            // DaysOfTheWeek. If no day is checked the result is 0: the user is asked
+                            // for a day and no task is made.
                             week = (DaysOfTheWeek)(short)
                                    (
                                        (cMonday.Checked ? typeMonday : 0) |
@@ -311,6 +311,11 @@ namespace RegCleaner
                                        (cSaturday.Checked ? typeSaturday : 0) |
                                        (cSunday.Checked ? typeSunday : 0)
                                    );
+                            if (week == 0)
+                            {
+                                KryptonMessageBox.Show(Strings.SettingsSchedule_InitializeComponent_Select_the_day_s__of_the_week);
+                                return;
+                            }
                         }
 
                         // DaysOfWeek below replaces the Sunday given here. The 1 means the trigger
@@ -350,6 +355,7 @@ namespace RegCleaner
                 {
                     var log = new Logger(Common.LogPath);
                     log.WriteLog($"Task Scheduler: {ex.Message}");
+                    KryptonMessageBox.Show("Something is wrong with scheduler, I'm unable to create task.");
                 }
             }
         }

@@ -75,6 +75,44 @@ namespace RegCleaner.Tests
             }
         }
 
+        [Fact]
+        public void AHiveThatCannotBeAnalysedShowsTheErrorAndNoResults()
+        {
+            // An application hive, as Windows lists them: no root key this program can open.
+            const string AppHive = @"\REGISTRY\A\{6a1f3c2e-0000-4000-8000-000000000001}";
+            var createdList = FirstMissing(HiveList);
+            var lastScan = Local.LastDefragScan;
+            bool told = false, results = false;
+            Timer fixAnswer = null;
+            try
+            {
+                using (var list = Registry.LocalMachine.CreateSubKey(HiveList)) list.SetValue(AppHive, "/no/such/hive");
+                Local.Regged = true;
+                using (var form = new BaseForm())
+                {
+                    form.Show();
+                    form.ShowPage(Page.Defrag);
+                    Dialogs.Answer<Form>(f => f.DialogResult = DialogResult.Yes, f => f.GetType().Name == "MessageBoxForm" && f.Text != "");
+                    Dialogs.Answer<Form>(f => { told = true; f.Close(); }, f => f.GetType().Name == "MessageBoxForm" && f.Text == "");
+                    fixAnswer = Dialogs.Answer<DefragFix>(fix => { results = true; Dialogs.Click(fix, "bnOk"); });
+                    Dialogs.Click(form.defrag, "bnHomeStartScan");
+                }
+                Assert.True(told);
+                Assert.False(results);
+                Assert.Equal(lastScan, Local.LastDefragScan);
+            }
+            finally
+            {
+                fixAnswer?.Dispose();
+                Local.Regged = false;
+                Local.LastDefragScan = lastScan;
+                if (createdList != null)
+                    Registry.LocalMachine.DeleteSubKeyTree(createdList, false);
+                else
+                    using (var list = Registry.LocalMachine.OpenSubKey(HiveList, true)) list.DeleteValue(AppHive, false);
+            }
+        }
+
         /// <summary>
         /// The first key of the path under HKEY_LOCAL_MACHINE that does not exist yet (null if
         /// all do), so that the test removes every key it makes for the hive list.

@@ -99,6 +99,42 @@ namespace RegCleaner.Tests
         }
 
         [Fact]
+        public void AFixThatFailsSaysSoAndKeepsTheErrors()
+        {
+            using (var key = Registry.CurrentUser.CreateSubKey(TestKey)) key.SetValue("Gone", @"C:\missing\gone.exe");
+            SaveScan((TestKey, "Gone"));
+            Local.Regged = true;
+            // Folders stand where this minute's backup files would go, so the backup cannot be written.
+            var now = DateTime.Now;
+            var blocked = Enumerable.Range(0, 60).Select(s => Directory.CreateDirectory(Path.Combine(Helper.Common.BackupDir,
+                string.Format("{0:yyyy}_{0:MM}_{0:dd}_{0:HH}{0:mm}{0:ss}.xml", now.AddSeconds(s))))).ToList();
+            try
+            {
+                bool told = false;
+                using (var form = new BaseForm())
+                {
+                    form.Show();
+                    Dialogs.Answer<Form>(f => { told = true; f.Close(); }, f => f.GetType().Name == "MessageBoxForm");
+                    Dialogs.Click(form.home, "bnFix");
+                    WaitFor(() => form.Current != form.fix);
+
+                    Assert.True(told);
+                    Assert.Same(form.home, form.Current);
+                    Assert.Equal(1, Local.LoadErrors);
+                    Assert.True(File.Exists(Helper.Common.XmlErrorsDataPath));
+                    using (var key = Registry.CurrentUser.OpenSubKey(TestKey))
+                    {
+                        Assert.Equal(new[] { "Gone" }, key.GetValueNames());
+                    }
+                }
+            }
+            finally
+            {
+                blocked.ForEach(d => d.Delete());
+            }
+        }
+
+        [Fact]
         public void FreeFixDeletesAtMostFiftyAndIsUsedOnce()
         {
             var errors = Enumerable.Range(0, 55).Select(i => (TestKey, "v" + i)).ToArray();

@@ -160,6 +160,33 @@ namespace RegCleaner.Tests
             }
         }
 
+        [Fact]
+        public void FewErrorsMoveTheDamageMeterOffNoDamage()
+        {
+            var lastScan = Local.LastScan;
+            try
+            {
+                Local.LastScan = DateTime.Now;
+                Helper.Common.SaveErrors(0, 0, 0, 0, DateTime.Now);
+                using (var form = new BaseForm())
+                {
+                    form.Show();
+                    form.ShowPage(Page.Scan);
+                    var meter = (PictureBox)form.scan.Controls.Find("pbDamageLevel", true)[0];
+                    var noDamage = meter.Image;
+                    Helper.Common.SaveErrors(0, 0, 0, 5, DateTime.Now);
+                    form.ShowPage(Page.Scan);
+                    Assert.Equal("5", Text(form.scan, "txErrorsFound"));
+                    Assert.NotSame(noDamage, meter.Image);
+                }
+            }
+            finally
+            {
+                Local.LastScan = lastScan;
+                Helper.Common.DeleteErrorsFile();
+            }
+        }
+
         /// <summary>
         /// Runs a scanner and gives its errors whose path holds this test's tag, as value names.
         /// </summary>

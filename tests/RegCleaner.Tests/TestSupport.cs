@@ -12,9 +12,10 @@ namespace RegCleaner.Tests
     {
         /// <summary>
         /// Once a form of type T shows (a modal dialog runs its own message loop, so the timer ticks
-        /// inside ShowDialog), runs answer on it; answer closes it or clicks its buttons.
+        /// inside ShowDialog), runs answer on it; answer closes it or clicks its buttons. Disposing
+        /// the timer it gives stops waiting.
         /// </summary>
-        public static void Answer<T>(Action<T> answer, Func<T, bool> which = null) where T : Form
+        public static Timer Answer<T>(Action<T> answer, Func<T, bool> which = null) where T : Form
         {
             var timer = new Timer { Interval = 50 };
             timer.Tick += (sender, e) =>
@@ -29,6 +30,7 @@ namespace RegCleaner.Tests
                 answer(form);
             };
             timer.Start();
+            return timer;
         }
 
         /// <summary>
