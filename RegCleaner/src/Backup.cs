@@ -56,9 +56,7 @@ namespace RegCleaner
             var bckDirectory = new DirectoryInfo(Common.DocumentsFolder);
             // Only the top level of the documents folder is searched. GetFiles throws if that
             // folder does not exist.
-            var list = bckDirectory.GetFiles("*.reg");
-
-            foreach (var file in list)
+            foreach (var file in bckDirectory.GetFiles("*.reg"))
             {
                 // Entries show only the last write time, without seconds, so two backups saved in
                 // the same minute look identical in the list.
@@ -72,8 +70,7 @@ namespace RegCleaner
             {
                 // This placeholder has no Tag, so the null-Tag checks in delete and restore make
                 // both buttons ignore it.
-                var item = new KryptonListItem("",Strings.Backup_ListBakFiles_There_are_no_items_to_show_);
-                bckList.Items.Add(item);
+                bckList.Items.Add(new KryptonListItem("",Strings.Backup_ListBakFiles_There_are_no_items_to_show_));
             }
 
             bckList.Refresh();
@@ -95,12 +92,12 @@ namespace RegCleaner
             BaseFrm.ClickTab(e);
         }
 
-        private void bnHomeStartScan_Click(object sender, EventArgs e)
+        private void bnFullBackup_Click(object sender, EventArgs e)
         {
             // Backup
             var bkp = new BackupReg(Common.Operation.Save, null);
             bkp.ShowDialog();
-            if (!bkp.Sucess)
+            if (!bkp.Success)
             {
                 KryptonMessageBox.Show(Strings.Backup_bnHomeStartScan_Click_Backup_failed, Strings.Backup_bnHomeStartScan_Click_Backup_failed, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 
@@ -141,7 +138,7 @@ namespace RegCleaner
 
             var bkp = new BackupReg(Common.Operation.Restore, file);
             bkp.ShowDialog();
-            if (!bkp.Sucess)
+            if (!bkp.Success)
             {
                 KryptonMessageBox.Show(Strings.Backup_bnRestore_Click_Registry_restore_failed, Strings.Backup_bnRestore_Click_Restore_Failed, MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
@@ -368,7 +365,7 @@ namespace RegCleaner
             this.bnFullBackup.StateTracking.Back.ImageStyle = ComponentFactory.Krypton.Toolkit.PaletteImageStyle.TopMiddle;
             this.bnFullBackup.TabIndex = 12;
             this.bnFullBackup.Values.Text = RegCleaner.Translation.Strings.Backup_InitializeComponent_Take_Full_Registry_Backup;
-            this.bnFullBackup.Click += new System.EventHandler(this.bnHomeStartScan_Click);
+            this.bnFullBackup.Click += new System.EventHandler(this.bnFullBackup_Click);
             // 
             // lbPhone
             // 

@@ -8,7 +8,7 @@ namespace RegCleaner
 {
     /// <summary>
     /// Small wait window that saves a full registry backup or restores one as soon as it shows,
-    /// then closes itself. Sucess tells the caller how it went.
+    /// then closes itself. Success tells the caller how it went.
     /// </summary>
     public class BackupReg : Form
     {
@@ -32,7 +32,7 @@ namespace RegCleaner
         /// <summary>
         /// True once the backup is written or every key and value of the file is restored.
         /// </summary>
-        public bool Sucess { get; private set; }
+        public bool Success { get; private set; }
 
         /// <summary>
         /// A backup holds HKEY_CURRENT_USER, HKEY_LOCAL_MACHINE and HKEY_CLASSES_ROOT in a new
@@ -52,7 +52,7 @@ namespace RegCleaner
                 {
                     RegFile.Read(_file);
                 }
-                Sucess = true;
+                Success = true;
             }
             catch (Exception ex)
             {

@@ -368,9 +368,9 @@ namespace RegCleaner
         }
 
         /// <summary>
-        /// Scan removable media.
+        /// Skip removable media.
         /// </summary>
-        public static bool ScanRemovable
+        public static bool SkipRemovable
         {
             get
             {
@@ -531,10 +531,10 @@ namespace RegCleaner
             {
                 // The file is read outside the try block. A missing or malformed errors file
                 // therefore throws to the caller and does not return -1.
-                DataSet DS = new DataSet();
-                DS.ReadXml(Helper.Common.XmlErrorsPath);
+                DataSet ds = new DataSet();
+                ds.ReadXml(Helper.Common.XmlErrorsPath);
                 // An XML file that yields no tables fails here, also outside the try block.
-                DataTable tableErrors = DS.Tables[0];
+                DataTable tableErrors = ds.Tables[0];
 
                 
                 // Only the first row is read. A missing row or column, or a value that
@@ -542,13 +542,13 @@ namespace RegCleaner
                 // must treat -1 as "unknown", not as a count.
                 try
                 {
-                    int errorv_system = Convert.ToInt32(tableErrors.Rows[0]["_system"]);
+                    int errors_system = Convert.ToInt32(tableErrors.Rows[0]["_system"]);
                     int errors_com = Convert.ToInt32(tableErrors.Rows[0]["_com"]);
                     int errors_user = Convert.ToInt32(tableErrors.Rows[0]["_user"]);
                     int errors_startup = Convert.ToInt32(tableErrors.Rows[0]["_startup"]);
                     // With the default unchecked arithmetic, for example system 2, com 0, user 5
                     // and startup 1 return 8.
-                    return errorv_system + errors_com + errors_user + errors_startup;
+                    return errors_system + errors_com + errors_user + errors_startup;
                     
                 }
                 

@@ -106,7 +106,7 @@ namespace RegCleaner {
         public bool InstallationStrings{ get { return cInstallationStrings.Checked; } set { cInstallationStrings.Checked = value; } }
         public bool UserScan           { get { return cUserScan.Checked;        } set { cUserScan.Checked = value;        } }
         public bool SystemSoftware     { get { return cSysSoft.Checked;         } set { cSysSoft.Checked = value;         } }
-        public bool StartupEnteries   { get { return cStartupEnt.Checked;     } set { cStartupEnt.Checked = value;      } }
+        public bool StartupEntries   { get { return cStartupEnt.Checked;     } set { cStartupEnt.Checked = value;      } }
         public bool Mru                { get { return cMru.Checked;             } set { cMru.Checked = value;             } }
 
         /// <summary>

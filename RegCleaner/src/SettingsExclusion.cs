@@ -51,18 +51,16 @@ namespace RegCleaner
             // Local.
             ListExclusions();
             cSkipEmpty.Checked = Local.SkipEmpty;
-            cSkipRemovable.Checked = Local.ScanRemovable;
+            cSkipRemovable.Checked = Local.SkipRemovable;
         }
 
         private void ListExclusions()
         {
             excList.Items.Clear();
-            string exclusions = Local.Exclusions; 
-            string[] excl = exclusions.Split(new[] { Local.ExclusionSeparator }, StringSplitOptions.RemoveEmptyEntries);
+            string[] excl = Local.Exclusions.Split(new[] { Local.ExclusionSeparator }, StringSplitOptions.RemoveEmptyEntries);
             foreach (string s in excl)
             {
-                var list = new ComponentFactory.Krypton.Toolkit.KryptonListItem(s);
-                excList.Items.Add(list);
+                excList.Items.Add(new ComponentFactory.Krypton.Toolkit.KryptonListItem(s));
             }
             bnDelete.Enabled = (excList.Items.Count != 0);
         }
@@ -115,7 +113,7 @@ namespace RegCleaner
 
         private void cSkipRemovable_CheckedChanged(object sender, EventArgs e)
         {
-            Local.ScanRemovable = cSkipRemovable.Checked;
+            Local.SkipRemovable = cSkipRemovable.Checked;
         }
 
         private void cSkipEmpty_CheckedChanged(object sender, EventArgs e)

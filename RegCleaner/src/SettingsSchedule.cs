@@ -276,7 +276,7 @@ namespace RegCleaner
                         break;
                     case TaskType.Daily:
 
-                        td.Triggers.Add(new DailyTrigger { DaysInterval = 1, StartBoundary = (at) });
+                        td.Triggers.Add(new DailyTrigger { DaysInterval = 1, StartBoundary = at });
 
                         break;
 
@@ -298,10 +298,9 @@ namespace RegCleaner
                             const int typeFriday = (int)DaysOfTheWeek.Friday;
                             const int typeSaturday = (int)DaysOfTheWeek.Saturday;
 
-                            // The day flags are ORed and cast through short before becoming
-                            // DaysOfTheWeek. If no day is checked the result is 0: the user is asked
-                            // for a day and no task is made.
-                            week = (DaysOfTheWeek)(short)
+                            // The day flags are ORed into DaysOfTheWeek. If no day is checked the
+                            // result is 0: the user is asked for a day and no task is made.
+                            week = (DaysOfTheWeek)
                                    (
                                        (cMonday.Checked ? typeMonday : 0) |
                                        (cTuesday.Checked ? typeTuesday : 0) |
@@ -320,13 +319,11 @@ namespace RegCleaner
 
                         // DaysOfWeek below replaces the Sunday given here. The 1 means the trigger
                         // repeats every week.
-                        var ww = new WeeklyTrigger(DaysOfTheWeek.Sunday, 1)
-                                 {
-                                     StartBoundary = at,
-                                     DaysOfWeek = week
-                                 };
-
-                        td.Triggers.Add(ww);
+                        td.Triggers.Add(new WeeklyTrigger(DaysOfTheWeek.Sunday, 1)
+                        {
+                            StartBoundary = at,
+                            DaysOfWeek = week
+                        });
 
                         break;
                     case TaskType.Never:
@@ -339,11 +336,11 @@ namespace RegCleaner
                         throw new ArgumentOutOfRangeException("type");
                 }
 
-                var fil = Assembly.GetExecutingAssembly().Location;
+                var exePath = Assembly.GetExecutingAssembly().Location;
 
                 // The action relaunches this program's own executable with the single argument
                 // "true".
-                td.Actions.Add(new ExecAction(fil, "true", null));
+                td.Actions.Add(new ExecAction(exePath, "true", null));
 
                 try
                 {

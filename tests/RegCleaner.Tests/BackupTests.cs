@@ -91,7 +91,7 @@ namespace RegCleaner.Tests
                 using (var restore = new BackupReg(Helper.Common.Operation.Restore, file))
                 {
                     restore.ShowDialog();
-                    Assert.False(restore.Sucess);
+                    Assert.False(restore.Success);
                 }
             }
             finally

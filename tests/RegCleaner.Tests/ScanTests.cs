@@ -88,7 +88,7 @@ namespace RegCleaner.Tests
 
                     Local.Exclusions = exclusions;
                     form.ClickSubtab(Subpage.Area);
-                    form.areas.StartupEnteries = false;
+                    form.areas.StartupEntries = false;
                     Dialogs.Click(form.areas, "bnApply");
                     Scan(form);
                     Assert.Equal(expected.Take(1), Mine(Home.GetModelFromFile()));
@@ -218,13 +218,13 @@ namespace RegCleaner.Tests
                     Assert.Equal(new[] { _tag + "5FolderIsNoProgram", _tag + "6QuotedMissing" }, Errors(new StartupFiles()));
 
                     // Only removable drives are skipped: a missing program on a fixed one still counts.
-                    Local.ScanRemovable = true;
+                    Local.SkipRemovable = true;
                     Assert.Equal(new[] { _tag + "5FolderIsNoProgram", _tag + "6QuotedMissing" }, Errors(new StartupFiles()));
                 }
             }
             finally
             {
-                Local.ScanRemovable = false;
+                Local.SkipRemovable = false;
                 Environment.SetEnvironmentVariable("SCANTEST_DIR", null);
                 Directory.Delete(dir, true);
             }

@@ -72,7 +72,7 @@ namespace RegCleaner.Tests
         public void ExclusionListAddsThroughTheDialogAndDeletesThroughLocal()
         {
             Local.DeleteAllExclusions();
-            bool skipEmpty = Local.SkipEmpty, removable = Local.ScanRemovable;
+            bool skipEmpty = Local.SkipEmpty, removable = Local.SkipRemovable;
             using (var form = Shown())
             {
                 form.ClickSubtab(Subpage.Exclusion);
@@ -97,10 +97,10 @@ namespace RegCleaner.Tests
                 Find<CheckBox>(page, "cSkipEmpty").Checked = !skipEmpty;
                 Find<CheckBox>(page, "cSkipRemovable").Checked = !removable;
                 Assert.Equal(!skipEmpty, Local.SkipEmpty);
-                Assert.Equal(!removable, Local.ScanRemovable);
+                Assert.Equal(!removable, Local.SkipRemovable);
             }
             Local.SkipEmpty = skipEmpty;
-            Local.ScanRemovable = removable;
+            Local.SkipRemovable = removable;
         }
 
         [Fact]

@@ -9,7 +9,7 @@ namespace RegCleaner.bo
     /// <summary>
     /// A scanner looks through one part of the registry and puts one BadRegistryKey per error
     /// under its RootNode. Every scanner leaves out keys on the exclusion list, files on removable
-    /// drives when Local.ScanRemovable is on, and empty keys when Local.SkipEmpty is on.
+    /// drives when Local.SkipRemovable is on, and empty keys when Local.SkipEmpty is on.
     /// </summary>
     public abstract class ScannerBase
     {
@@ -38,7 +38,7 @@ namespace RegCleaner.bo
         public void Scan()
         {
             _exclusions = Local.Exclusions.Split(new[] { Local.ExclusionSeparator }, StringSplitOptions.RemoveEmptyEntries);
-            _removable = Local.ScanRemovable
+            _removable = Local.SkipRemovable
                 ? DriveInfo.GetDrives().Where(d => d.DriveType == DriveType.Removable || d.DriveType == DriveType.CDRom).Select(d => d.Name).ToArray()
                 : new string[0];
             _skipEmpty = Local.SkipEmpty;
@@ -84,7 +84,7 @@ namespace RegCleaner.bo
         /// True when the file or folder a value names is not there, after expanding environment
         /// variables and stripping quotes and arguments. A bare name is looked for in folder (the
         /// system folder by default). An empty reference, and one on a removable drive when
-        /// Local.ScanRemovable is on, is never missing.
+        /// Local.SkipRemovable is on, is never missing.
         /// </summary>
         protected bool FileMissing(string reference, string folder = null)
         {
