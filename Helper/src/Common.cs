@@ -79,7 +79,7 @@ namespace Helper
             }
         }
 
-        public static string MyCultureInfo()
+        public static string UILanguageName()
         {
             return CultureInfo.CurrentUICulture.TwoLetterISOLanguageName;
         }

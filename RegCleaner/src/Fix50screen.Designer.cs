@@ -296,8 +296,8 @@ namespace RegCleaner
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Before you fix...";
-            this.Load += new System.EventHandler(this.ClosingSplash_Load);
-            this.MouseClick += new System.Windows.Forms.MouseEventHandler(this.ClosingSplash_MouseClick);
+            this.Load += new System.EventHandler(this.Fix50screen_Load);
+            this.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Fix50screen_MouseClick);
             ((System.ComponentModel.ISupportInitialize)(this.pbDamageLevel)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
             this.ResumeLayout(false);

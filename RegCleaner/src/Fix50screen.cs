@@ -119,7 +119,7 @@ namespace RegCleaner
         /// The form has no border, so this 17×15 pixel area near the top right is the only close
         /// action that reports None.
         /// </summary>
-        private void ClosingSplash_MouseClick(object sender, MouseEventArgs e)
+        private void Fix50screen_MouseClick(object sender, MouseEventArgs e)
         {
             if (e.Button == MouseButtons.Left && e.Y > 10 && e.Y < 26
                 && e.X > 452 && e.X < 470)
@@ -130,7 +130,7 @@ namespace RegCleaner
         /// Centres the count 10 pixels left of the form's middle. With Width 480 and a label width
         /// of 120, Left = 240 - 60 - 10 = 170.
         /// </summary>
-        private void ClosingSplash_Load(object sender, EventArgs e)
+        private void Fix50screen_Load(object sender, EventArgs e)
         {
             lbErrors.Left = Width / 2 - lbErrors.Width / 2 - 10;
         }

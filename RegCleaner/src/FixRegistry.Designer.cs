@@ -67,8 +67,8 @@ namespace RegCleaner
             // 
             // fixWorker
             // 
-            this.fixWorker.DoWork += new System.ComponentModel.DoWorkEventHandler(this.backgroundWorker1_DoWork);
-            this.fixWorker.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.backgroundWorker1_RunWorkerCompleted);
+            this.fixWorker.DoWork += new System.ComponentModel.DoWorkEventHandler(this.fixWorker_DoWork);
+            this.fixWorker.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.fixWorker_RunWorkerCompleted);
             // 
             // lbTitle
             // 
@@ -334,8 +334,8 @@ namespace RegCleaner
             this.DoubleBuffered = true;
             this.Name = "FixRegistry";
             this.Size = new System.Drawing.Size(770, 593);
-            this.MouseClick += new System.Windows.Forms.MouseEventHandler(this.OnMouseClick);
-            this.MouseDown += new System.Windows.Forms.MouseEventHandler(this.OnMouseDown);
+            this.MouseClick += new System.Windows.Forms.MouseEventHandler(this.FixRegistry_MouseClick);
+            this.MouseDown += new System.Windows.Forms.MouseEventHandler(this.FixRegistry_MouseDown);
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox4)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pbBackup)).EndInit();

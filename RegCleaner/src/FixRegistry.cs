@@ -61,12 +61,12 @@ namespace RegCleaner
             string bannerTop = "";
             // Spanish and Norwegian put a word before the count; every other culture starts with
             // the number.
-            if ((Helper.Common.MyCultureInfo() != "es") && (Helper.Common.MyCultureInfo() != "no"))
+            if ((Helper.Common.UILanguageName() != "es") && (Helper.Common.UILanguageName() != "no"))
             {
                 bannerTop = String.Format("{0} {1}", banner,
                                           Strings.FixRegistry_UpdateValues_problems_are_selected_for_cleaning_);
             }
-            else if (Helper.Common.MyCultureInfo() == "es")
+            else if (Helper.Common.UILanguageName() == "es")
             {
                 bannerTop = String.Format("Hay {0} {1}", banner,
                                           Strings.FixRegistry_UpdateValues_problems_are_selected_for_cleaning_);
@@ -105,12 +105,12 @@ namespace RegCleaner
 
         #region Mouse events
 
-        private void OnMouseClick(object sender, MouseEventArgs e)
+        private void FixRegistry_MouseClick(object sender, MouseEventArgs e)
         {
             BaseFrm.ClickTab(e);
         }
 
-        private void OnMouseDown(object sender, MouseEventArgs e)
+        private void FixRegistry_MouseDown(object sender, MouseEventArgs e)
         {
             BaseFrm.MoveForm(e);
         }
@@ -194,12 +194,12 @@ namespace RegCleaner
         }
 
         #region Background events
-        private void backgroundWorker1_DoWork(object sender, DoWorkEventArgs e)
+        private void fixWorker_DoWork(object sender, DoWorkEventArgs e)
         {
             FixNow();
         }
 
-        private void backgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        private void fixWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             // A failed fix keeps the saved scan, so Fix can be tried again from Home.
             if (e.Error != null)

@@ -259,13 +259,13 @@ namespace RegCleaner
             {
                 var badRegKeys = new BadRegKeyArray();
                 var treeModel = new TreeModel();
-                var ds = new DataTable();
+                var table = new DataTable();
 
-                ds.ReadXml(Helper.Common.XmlErrorsDataPath);
+                table.ReadXml(Helper.Common.XmlErrorsDataPath);
 
                 var applicationPaths = new ApplicationPaths();
                 var docUsageHistory = new RecentDocs();
-                var activexcomObjects = new ActivexComObjects();
+                var activexComObjects = new ActivexComObjects();
                 var applicationInfo = new ApplicationInfo();
                 var applicationSettings = new ApplicationSettings();
                 var sharedDLLs = new SharedDLLs();
@@ -275,13 +275,13 @@ namespace RegCleaner
                 var windowsHelpFiles = new WindowsHelpFiles();
                 var windowsSounds = new WindowsSounds();
 
-                foreach (DataRow itemx in ds.Rows)
+                foreach (DataRow row in table.Rows)
                 {
-                    var scanner = itemx["scanner"].ToString();
-                    var problem = itemx["problem"].ToString();
-                    var basekey = itemx["basekey"].ToString();
-                    var subkey = itemx["subkey"].ToString();
-                    var value = itemx["value"].ToString();
+                    var scanner = row["scanner"].ToString();
+                    var problem = row["problem"].ToString();
+                    var basekey = row["basekey"].ToString();
+                    var subkey = row["subkey"].ToString();
+                    var value = row["value"].ToString();
 
                     BadRegistryKey badRegistryKey = new BadRegistryKey(problem, basekey, subkey, value) { SectionName = scanner, CheckState = CheckState.Checked };
 
@@ -299,9 +299,9 @@ namespace RegCleaner
                         continue;
                     }
 
-                    if (activexcomObjects.ScannerNameEng == scanner)
+                    if (activexComObjects.ScannerNameEng == scanner)
                     {
-                        activexcomObjects.RootNode.Nodes.Add(badRegistryKey);
+                        activexComObjects.RootNode.Nodes.Add(badRegistryKey);
                         continue;
                     }
 
@@ -366,9 +366,9 @@ namespace RegCleaner
                     badRegKeys.Add(docUsageHistory.RootNode);
                 }
 
-                if (activexcomObjects.RootNode.Nodes.Count > 0)
+                if (activexComObjects.RootNode.Nodes.Count > 0)
                 {
-                    badRegKeys.Add(activexcomObjects.RootNode);
+                    badRegKeys.Add(activexComObjects.RootNode);
                 }
 
                 if (applicationInfo.RootNode.Nodes.Count > 0)

@@ -42,10 +42,10 @@ namespace RegCleaner
 
 		public void UpdateValues()
 		{
-			DateTime last_scan = Local.LastScan;
+			DateTime lastScan = Local.LastScan;
 			// check if scan errors file is found
 
-			if (last_scan.Year > 1900 && File.Exists(Common.XmlErrorsPath))
+			if (lastScan.Year > 1900 && File.Exists(Common.XmlErrorsPath))
 			{
 				// Days counts only whole elapsed days, so a scan 36 hours ago shows 1.
 				txDaysAgo.Text = string.Format(Translation.Strings.ScanRegistry_UpdateValues__0__days_ago, DateTime.Now.Subtract(Local.LastScan).Days);
@@ -58,7 +58,7 @@ namespace RegCleaner
 					  Convert.ToInt32(dt.Rows[0]["_user"]) + Convert.ToInt32(dt.Rows[0]["_startup"]);
 
 				txErrorsFound.Text = err.ToString();
-				lbLastScanDate.Text = string.Format(Convert.ToDateTime(dt.Rows[0]["_date"]).ToLongDateString());
+				lbLastScanDate.Text = Convert.ToDateTime(dt.Rows[0]["_date"]).ToLongDateString();
 				lbLastScanDate.Visible = true;
 				// Bands are 0, 1–39, 40–59, 60–79, 80–99 and 100+.
 				if (0 == err)

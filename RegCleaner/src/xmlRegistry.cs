@@ -36,7 +36,7 @@ namespace RegCleaner
             backup.Columns.Add("data");
             foreach (BadRegistryKey badKey in taken)
             {
-                using (var key = Hive(badKey.BaseKey).OpenSubKey(badKey.SubKey))
+                using (var key = RootKey(badKey.BaseKey).OpenSubKey(badKey.SubKey))
                 {
                     if (key == null)
                         continue;
@@ -51,7 +51,7 @@ namespace RegCleaner
             int count = 0;
             foreach (BadRegistryKey badKey in taken)
             {
-                RegistryKey hive = Hive(badKey.BaseKey);
+                RegistryKey hive = RootKey(badKey.BaseKey);
                 if (string.IsNullOrEmpty(badKey.Value))
                 {
                     hive.DeleteSubKeyTree(badKey.SubKey, false);
@@ -69,7 +69,7 @@ namespace RegCleaner
             }
         }
 
-        private static RegistryKey Hive(string name)
+        private static RegistryKey RootKey(string name)
         {
             switch (name)
             {
