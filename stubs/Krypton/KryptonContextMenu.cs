@@ -36,8 +36,7 @@ namespace ComponentFactory.Krypton.Toolkit
             strip = new ContextMenuStrip();
             foreach (KryptonContextMenuItem item in Items)
             {
-                KryptonContextMenuItem it = item;
-                strip.Items.Add(it.Text, null, (s, e) => it.PerformClick());
+                strip.Items.Add(item.Text, null, (s, e) => item.PerformClick());
             }
             Control c = caller as Control;
             if (c != null) strip.Show(c, new Point(0, c.Height));

@@ -23,13 +23,13 @@ namespace RegCleaner.Tests
             var createdSoftware = FirstMissing(SoftwareKey);
             var lastScan = Local.LastDefragScan;
             // The hive is a folder, as Mono keeps it: its size is the total of the files under it.
-            var file = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            var hiveFolder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
             try
             {
-                Directory.CreateDirectory(Path.Combine(file, "key"));
-                File.WriteAllBytes(Path.Combine(file, "values.xml"), new byte[60 * 1024]);
-                File.WriteAllBytes(Path.Combine(file, "key", "values.xml"), new byte[4 * 1024]);
-                using (var list = Registry.LocalMachine.CreateSubKey(HiveList)) list.SetValue(HiveName, file);
+                Directory.CreateDirectory(Path.Combine(hiveFolder, "key"));
+                File.WriteAllBytes(Path.Combine(hiveFolder, "values.xml"), new byte[60 * 1024]);
+                File.WriteAllBytes(Path.Combine(hiveFolder, "key", "values.xml"), new byte[4 * 1024]);
+                using (var list = Registry.LocalMachine.CreateSubKey(HiveList)) list.SetValue(HiveName, hiveFolder);
                 // 1000 bytes of binary data take over 6000 bytes in the compact copy.
                 using (var key = Registry.LocalMachine.CreateSubKey(SoftwareKey)) key.SetValue("Data", new byte[1000]);
                 Local.Regged = true;
@@ -43,17 +43,17 @@ namespace RegCleaner.Tests
                     Dialogs.Answer<Form>(f => f.DialogResult = DialogResult.Yes, f => f.GetType().Name == "MessageBoxForm");
                     Dialogs.Answer<DefragFix>(fix =>
                     {
-                        var item = ((ListView)fix.Controls.Find("lvHives", true)[0]).Items.Cast<ListViewItem>().Single(i => i.Text == file);
+                        var item = ((ListView)fix.Controls.Find("lvHives", true)[0]).Items.Cast<ListViewItem>().Single(i => i.Text == hiveFolder);
                         row = item.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text).ToArray();
                         saved = fix.Controls.Find("lbSaved", true)[0].Text;
                         Dialogs.Click(fix, "bnOk");
                     });
                     Dialogs.Click(form.defrag, "bnHomeStartScan");
 
-                    var hive = Optimizer.RegistryHives.Single(h => h.RegistryHivePath == file);
+                    var hive = Optimizer.RegistryHives.Single(h => h.RegistryHivePath == hiveFolder);
                     Assert.Equal(64 * 1024, hive.OldHiveSize);
                     Assert.InRange(hive.NewHiveSize, 6000, 20000);
-                    Assert.Equal(new[] { file, DefragFix.Kb(hive.OldHiveSize), DefragFix.Kb(hive.NewHiveSize) }, row);
+                    Assert.Equal(new[] { hiveFolder, DefragFix.Kb(hive.OldHiveSize), DefragFix.Kb(hive.NewHiveSize) }, row);
                     Assert.EndsWith(DefragFix.Kb(hive.OldHiveSize - hive.NewHiveSize), saved);
                     Assert.Equal(DateTime.Now.ToShortDateString(), form.defrag.Controls.Find("lbLastDefragScanDate", true)[0].Text);
                 }
@@ -62,7 +62,7 @@ namespace RegCleaner.Tests
             {
                 Local.Regged = false;
                 Local.LastDefragScan = lastScan;
-                Directory.Delete(file, true);
+                Directory.Delete(hiveFolder, true);
                 Registry.LocalMachine.DeleteSubKeyTree(createdSoftware, false);
                 if (createdList != null)
                     Registry.LocalMachine.DeleteSubKeyTree(createdList, false);
